@@ -28,7 +28,7 @@ public class posOfModels : MonoBehaviour
         
     }
     List<float> readTextFile(string file_path) {
-        StreamReader inp_stm = new StreamReader(file_path);
+        using StreamReader inp_stm = new StreamReader(file_path);
         List<float> testPos = new List<float>();
         while (!inp_stm.EndOfStream)
         {

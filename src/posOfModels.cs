@@ -8,8 +8,7 @@ public class posOfModels : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        List<float> testPosTest = new List<float>();
-        testPosTest = readTextFile("testPos.txt");
+        List<float> testPosTest = readTextFile("testPos.txt");
         // Step is one, so each value after the first feeds z, then x on the next pass; fewer than
         // two values spawns nothing.
         for (int i = 0; i < testPosTest.Count - 1; i++){

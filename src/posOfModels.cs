@@ -36,7 +36,6 @@ public class posOfModels : MonoBehaviour
             // culture.
             testPos.Add(float.Parse(inp_ln));
         }
-        inp_stm.Close();
         return testPos;
     }
 }
